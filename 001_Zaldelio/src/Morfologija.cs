@@ -28,7 +28,7 @@ namespace Zaldelio
                 // Reads come from this copy and writes go to a separate image, so pixels blackened
                 // in this pass never spread again within it.
                 Slika tmp = slika.getImgCopy();
-                Slika newslika = new Slika(tmp.Width, tmp.Height, imgType.ImgGrayscale);
+                Slika newslika = new Slika(tmp.Width, tmp.Height, imgType.grayScale);
                 //Postavi sve na bijelu boju
                 for (int j = 0; j < newslika.Width; j++)
                 {
@@ -79,7 +79,7 @@ namespace Zaldelio
             if (strElement != null && strElement.hasElement())
             {
                 Slika tmp = slika.getImgCopy();
-                Slika newslika = new Slika(tmp.Width, tmp.Height, imgType.ImgGrayscale);
+                Slika newslika = new Slika(tmp.Width, tmp.Height, imgType.grayScale);
                 //Postavi sve na bijelu boju
                 for (int j = 0; j < newslika.Width; j++)
                 {

@@ -113,7 +113,16 @@ namespace Welveren
 				return s;
 			}
 			else if (noiseType.Equals("gaussian")) {
-				
+				// Zero-mean noise of variance freq is added to each grey value, then clamped to 0..1.
+				Random r = new Random();
+				for (int x = 0; x < s.Width; x++) {
+					for (int y = 0; y < s.Height; y++) {
+						// Box-Muller: two uniform numbers give one standard normal number.
+						double n = Math.Sqrt(-2 * Math.Log(1 - r.NextDouble())) * Math.Cos(2 * Math.PI * r.NextDouble());
+						double v = s.getPixelAt(x, y) + Math.Sqrt(freq) * n;
+						s.setPixelAt(x, y, (float)Math.Max(0, Math.Min(1, v)));
+					}
+				}
 				return s;
 			}
 			else throw new Exception("Nije dobar parametar");

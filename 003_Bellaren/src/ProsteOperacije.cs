@@ -15,7 +15,7 @@ namespace Bellaren
             {
                 for (int j = 0; j < original.Height; j++)
                 {
-                    if (original.ImageType == imgType.Monochrome || original.ImageType == imgType.Greyscale)
+                    if (original.ImageType == imgType.binary || original.ImageType == imgType.grayScale)
                     {
                         float color = original.getPixelAt(i, j);
                         // The horizontal flag reverses the rows (upside down); without it the
@@ -47,7 +47,7 @@ namespace Bellaren
             {
                 for (int j = 0; j < original.Height; j++)
                 {
-                    if (original.ImageType == imgType.Monochrome || original.ImageType == imgType.Greyscale)
+                    if (original.ImageType == imgType.binary || original.ImageType == imgType.grayScale)
                     {
                         float color;
                         color = original.getPixelAt(i, j);
@@ -80,7 +80,7 @@ namespace Bellaren
                 {
                     for (int j = 0; j < original.Height; j++)
                     {
-                        if (original.ImageType == imgType.Monochrome || original.ImageType == imgType.Greyscale)
+                        if (original.ImageType == imgType.binary || original.ImageType == imgType.grayScale)
                         {
                             float color = original.getPixelAt(i, j);
                             // Clockwise, source column i becomes target row i and source row j
@@ -103,7 +103,7 @@ namespace Bellaren
                 {
                     for (int j = 0; j < original.Height; j++)
                     {
-                        if (original.ImageType == imgType.Monochrome || original.ImageType == imgType.Greyscale)
+                        if (original.ImageType == imgType.binary || original.ImageType == imgType.grayScale)
                         {
                             float color = original.getPixelAt(i, j);
                             // Counter-clockwise, source row j becomes target column j and column i
@@ -137,7 +137,7 @@ namespace Bellaren
                 {
                     // Only RGB images use colour access here; all other types go through the
                     // single-value grey access.
-                    if (original.ImageType == imgType.RGB)
+                    if (original.ImageType == imgType.rgb)
                     {
                         input.setPixelRGBAt(k, l, original.getPixelRGBAt(i, j));
                     }
@@ -160,7 +160,7 @@ namespace Bellaren
             {
                 for (int j = 0, l=0; j < original.Height; j++, l++)
                 {
-                    if (original.ImageType == imgType.Monochrome || original.ImageType == imgType.Greyscale)
+                    if (original.ImageType == imgType.binary || original.ImageType == imgType.grayScale)
                     {
                         // A pixel is blanked only when both coordinates lie strictly inside the
                         // rectangle's bounds; every other pixel is copied unchanged.

@@ -29,7 +29,7 @@ namespace SeminarskiSlika
 
             undoSlika = original;
             // The grayscale operations menu starts enabled only for grayscale images.
-            toolStripDropDownButton4.Enabled = original.ImageType == imgType.Grayscale;
+            toolStripDropDownButton4.Enabled = original.ImageType == imgType.grayScale;
         }
 
         /// <summary>
@@ -143,14 +143,14 @@ namespace SeminarskiSlika
         private void tsiClockwise_Click(object sender, EventArgs e)
         {
             undoSlika = original.getImgCopy();
-            original = ProsteOperacije.rotate90(original, false);
+            original = ProsteOperacije.rotate90(original, true);
             drawImage();
         }
 
         private void tsiCounterclockwise_Click(object sender, EventArgs e)
         {
             undoSlika = original.getImgCopy();
-            original = ProsteOperacije.rotate90(original, true);
+            original = ProsteOperacije.rotate90(original, false);
             drawImage();
         }
 
@@ -186,7 +186,7 @@ namespace SeminarskiSlika
         {
             undoSlika = original.getImgCopy();
             original = HoughTransform.HoughSpaceImage(original);
-            drawImage(0);
+            drawImage();
         }
 
         private void sačuvajToolStripMenuItem_Click(object sender, EventArgs e)
@@ -217,7 +217,7 @@ namespace SeminarskiSlika
         {
             // The histogram and its stretching are offered only for grayscale images, and nothing
             // happens otherwise.
-            if (original.ImageType == imgType.Grayscale)
+            if (original.ImageType == imgType.grayScale)
             {
                 Histogram hist = new Histogram(original);
                 hist.MdiParent = this.MdiParent;
@@ -243,7 +243,7 @@ namespace SeminarskiSlika
 
         private void korekcijaHistogramaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (original.ImageType == imgType.Grayscale)
+            if (original.ImageType == imgType.grayScale)
             {
                 HistOps op = new HistOps();
                 op.ShowDialog(this);
@@ -295,8 +295,9 @@ namespace SeminarskiSlika
 
         private void SlikaForm_Resize(object sender, EventArgs e)
         {
-            // Flag 0 keeps the box size and Graphics and only recentres the image.
-            drawImage(0);
+            // Flag 0 keeps the box size and Graphics and only recentres the image. Under Mono the
+            // first Resize comes from InitializeComponent, before original is loaded.
+            if (original != null) drawImage(0);
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e)

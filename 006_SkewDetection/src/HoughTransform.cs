@@ -175,7 +175,7 @@ namespace SkewDetection
         {
 
             //to bitmap    
-            original.ImageType = imgType.Sivi256;
+            original.ImageType = imgType.grayScale;
             System.Drawing.Bitmap bmp = Slika.Slika2Bitmap(original);
             
             //new bitmap - rotation not possbile on the bmp which we call for the drawimage method
