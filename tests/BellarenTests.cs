@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Bellaren;
+using SlikaLib;
 using Xunit;
 using static SeminarskiSlika.Tests.Pomoc;
 
@@ -58,6 +59,24 @@ namespace SeminarskiSlika.Tests
                 Klik(op, "btnCancel");
                 Assert.False(op.Flag);
             }
+        }
+
+        [Fact]
+        public void RazvlacenjeHistograma_GraniceIGama()
+        {
+            // The values that HistOps hands to the handler: limits 40 and 220, gamma 2.
+            Slika siva = new Slika(3, 1, imgType.grayScale);
+            siva.setPixelRGBAt(0, 0, Sivo(40));
+            siva.setPixelRGBAt(1, 0, Sivo(150));
+            siva.setPixelRGBAt(2, 0, Sivo(220));
+
+            Slika nova = ProsteOperacije.histTransform(siva, 40, 220, 2.0);
+
+            Assert.Equal(0, nova.getPixelRGBAt(0, 0).R);
+            // ((150 - 40) / 180)^2 * 255 = 95.2
+            Assert.InRange(nova.getPixelRGBAt(1, 0).R, 94, 96);
+            Assert.Equal(255, nova.getPixelRGBAt(2, 0).R);
+            Assert.Equal(150, siva.getPixelRGBAt(1, 0).R);
         }
     }
 }

@@ -1,5 +1,7 @@
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
+using SlikaLib;
 using Xunit;
 using static SeminarskiSlika.Tests.Pomoc;
 
@@ -40,6 +42,114 @@ namespace SeminarskiSlika.Tests
                 Assert.Equal(new Size(180, 73), forma.original.bmp.Size);
                 Assert.Equal(new Size(180, 73), Polje<PictureBox>(forma, "pictureBox1").Size);
             }
+        }
+
+        [Fact]
+        public void IsijecanjeIBrisanje_RadeNaOznacenomPravougaoniku()
+        {
+            using (GlavnaForma glavna = Glavna())
+            {
+                // Every pixel has its own colour, so each can be traced.
+                SlikaForm forma = Otvori(glavna, 20, 15, (x, y) => Color.FromArgb(x * 10, y * 10, 100));
+                Slika staro = forma.original;
+                Oznaci(forma, new Point(3, 2), new Point(10, 8));
+
+                Klik(forma, "tsiCrop");
+                Assert.Equal(new Size(7, 6), forma.original.bmp.Size);
+                Assert.Equal(staro.getPixelRGBAt(3, 2), forma.original.getPixelRGBAt(0, 0));
+                Assert.Equal(staro.getPixelRGBAt(9, 7), forma.original.getPixelRGBAt(6, 5));
+
+                Klik(forma, "toolStripButton1");
+                Klik(forma, "tsiDelete");
+                Assert.Equal(new Size(20, 15), forma.original.bmp.Size);
+                Assert.Equal(Color.White.ToArgb(), forma.original.getPixelRGBAt(4, 3).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), forma.original.getPixelRGBAt(9, 7).ToArgb());
+                foreach (Point p in new[] { new Point(3, 2), new Point(10, 8), new Point(3, 5), new Point(6, 8), new Point(11, 5), new Point(0, 0) })
+                    Assert.Equal(staro.getPixelRGBAt(p.X, p.Y), forma.original.getPixelRGBAt(p.X, p.Y));
+            }
+        }
+
+        [Fact]
+        public void SlikaUOgledalu_VertikalnaPaHorizontalnaOsa()
+        {
+            using (GlavnaForma glavna = Glavna())
+            {
+                SlikaForm forma = Otvori(glavna, 6, 4, (x, y) => x == 0 && y == 0 ? Color.Black : Color.White);
+
+                Klik(forma, "tsiVerticalFlip");
+                Assert.Equal(0, Nivo(forma, 5, 0));
+                Assert.Equal(255, Nivo(forma, 0, 0));
+
+                Klik(forma, "tsiHorizontalFlip");
+                Assert.Equal(0, Nivo(forma, 5, 3));
+                Assert.Equal(255, Nivo(forma, 5, 0));
+            }
+        }
+
+        [Fact]
+        public void Ispravljanje_IspravljaZakosenRedoveTeksta()
+        {
+            // Rows of short bars, like words on a page, turned by 5 degrees.
+            string putanja = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".png");
+            using (Bitmap strana = new Bitmap(240, 200))
+            {
+                using (Graphics g = Graphics.FromImage(strana))
+                {
+                    g.Clear(Color.White);
+                    g.TranslateTransform(120, 100);
+                    g.RotateTransform(5);
+                    g.TranslateTransform(-120, -100);
+                    for (int y = 40; y <= 150; y += 22)
+                        for (int x = 40; x < 200; x += 16)
+                            g.FillRectangle(Brushes.Black, x, y, 9, 4);
+                }
+                strana.Save(putanja, System.Drawing.Imaging.ImageFormat.Png);
+            }
+
+            using (GlavnaForma glavna = Glavna())
+            {
+                SlikaForm forma = Otvori(glavna, putanja);
+                Klik(forma, "toBinaryToolStripMenuItem");
+                int prije = RedoviSaMastilom(forma);
+                Klik(forma, "tsiSkew");
+
+                Assert.Equal(new Size(240, 200), forma.original.bmp.Size);
+                // Six level rows of 4 px bars hold ink in about 24 image rows.
+                Assert.True(RedoviSaMastilom(forma) < prije / 2);
+            }
+        }
+
+        [Fact]
+        public void PromjenaVelicineProzora_SlikaSeOpetCentrira()
+        {
+            using (GlavnaForma glavna = Glavna())
+            {
+                SlikaForm forma = Otvori(glavna, 40, 30, (x, y) => Color.Red);
+                PictureBox kutija = Polje<PictureBox>(forma, "pictureBox1");
+                Point prije = kutija.Location;
+
+                forma.Size = new Size(forma.Width + 200, forma.Height + 100);
+
+                Assert.Equal(new Point((forma.ClientSize.Width - 40) / 2, (forma.ClientSize.Height - 30) / 2), kutija.Location);
+                Assert.NotEqual(prije, kutija.Location);
+            }
+        }
+
+        /// <summary>Stands in for a mouse drag from start to end over the picture.</summary>
+        static void Oznaci(SlikaForm forma, Point pocetak, Point kraj)
+        {
+            BindingFlags b = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(SlikaForm).GetField("pStart", b).SetValue(forma, pocetak);
+            typeof(SlikaForm).GetField("pEnd", b).SetValue(forma, kraj);
+        }
+
+        static int RedoviSaMastilom(SlikaForm forma)
+        {
+            int redovi = 0;
+            for (int y = 0; y < forma.original.Height; y++)
+                for (int x = 0; x < forma.original.Width; x++)
+                    if (Nivo(forma, x, y) == 0) { redovi++; break; }
+            return redovi;
         }
     }
 }
