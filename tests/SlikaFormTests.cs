@@ -90,8 +90,8 @@ namespace SeminarskiSlika.Tests
         public void Ispravljanje_IspravljaZakosenRedoveTeksta()
         {
             // Rows of short bars, like words on a page, turned by 5 degrees.
-            string putanja = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".png");
             using (Bitmap strana = new Bitmap(240, 200))
+            using (GlavnaForma glavna = Glavna())
             {
                 using (Graphics g = Graphics.FromImage(strana))
                 {
@@ -103,12 +103,8 @@ namespace SeminarskiSlika.Tests
                         for (int x = 40; x < 200; x += 16)
                             g.FillRectangle(Brushes.Black, x, y, 9, 4);
                 }
-                strana.Save(putanja, System.Drawing.Imaging.ImageFormat.Png);
-            }
 
-            using (GlavnaForma glavna = Glavna())
-            {
-                SlikaForm forma = Otvori(glavna, putanja);
+                SlikaForm forma = Otvori(glavna, 240, 200, strana.GetPixel);
                 Klik(forma, "toBinaryToolStripMenuItem");
                 int prije = RedoviSaMastilom(forma);
                 Klik(forma, "tsiSkew");
