@@ -45,6 +45,27 @@ namespace SeminarskiSlika.Tests
         }
 
         [Fact]
+        public void BairdovaSlika_PoJednaTackaNaDnuSvakeKomponente()
+        {
+            using (GlavnaForma glavna = Glavna())
+            {
+                // A 60 px rule on row 5 reaches past the 20 px window around its first pixel, and
+                // a 3x3 blob lies at columns 30..32, rows 15..17.
+                SlikaForm forma = Otvori(glavna, 80, 40, (x, y) => (y == 5 && x < 60) || (x >= 30 && x <= 32 && y >= 15 && y <= 17) ? Color.Black : Color.White);
+                Klik(forma, "toBinaryToolStripMenuItem");
+                Klik(forma, "bairdImageToolStripMenuItem");
+                Assert.Equal(255, Nivo(forma, 10, 5));
+                Assert.Equal(255, Nivo(forma, 31, 17));
+                Assert.Equal(2, Tacke(forma));
+
+                // One solid block of ink is one component, however many pixels it holds.
+                SlikaForm blok = Otvori(glavna, 400, 400, (x, y) => Color.Black);
+                Klik(blok, "bairdImageToolStripMenuItem");
+                Assert.Equal(1, Tacke(blok));
+            }
+        }
+
+        [Fact]
         public void IsijecanjeIBrisanje_RadeNaOznacenomPravougaoniku()
         {
             using (GlavnaForma glavna = Glavna())
@@ -62,10 +83,17 @@ namespace SeminarskiSlika.Tests
                 Klik(forma, "toolStripButton1");
                 Klik(forma, "tsiDelete");
                 Assert.Equal(new Size(20, 15), forma.original.bmp.Size);
-                Assert.Equal(Color.White.ToArgb(), forma.original.getPixelRGBAt(4, 3).ToArgb());
-                Assert.Equal(Color.White.ToArgb(), forma.original.getPixelRGBAt(9, 7).ToArgb());
-                foreach (Point p in new[] { new Point(3, 2), new Point(10, 8), new Point(3, 5), new Point(6, 8), new Point(11, 5), new Point(0, 0) })
+                // Delete blanks the same columns 3..9 and rows 2..7 that crop keeps.
+                foreach (Point p in new[] { new Point(3, 2), new Point(3, 5), new Point(6, 2), new Point(9, 7) })
+                    Assert.Equal(Color.White.ToArgb(), forma.original.getPixelRGBAt(p.X, p.Y).ToArgb());
+                foreach (Point p in new[] { new Point(2, 5), new Point(6, 1), new Point(10, 8), new Point(6, 8), new Point(10, 5), new Point(0, 0) })
                     Assert.Equal(staro.getPixelRGBAt(p.X, p.Y), forma.original.getPixelRGBAt(p.X, p.Y));
+
+                Klik(forma, "toolStripButton1");
+                Klik(forma, "toGrayToolStripMenuItem");
+                Klik(forma, "tsiDelete");
+                Assert.Equal(255, Nivo(forma, 3, 2));
+                Assert.NotEqual(255, Nivo(forma, 2, 2));
             }
         }
 
@@ -137,6 +165,15 @@ namespace SeminarskiSlika.Tests
             BindingFlags b = BindingFlags.NonPublic | BindingFlags.Instance;
             typeof(SlikaForm).GetField("pStart", b).SetValue(forma, pocetak);
             typeof(SlikaForm).GetField("pEnd", b).SetValue(forma, kraj);
+        }
+
+        static int Tacke(SlikaForm forma)
+        {
+            int tacke = 0;
+            for (int x = 0; x < forma.original.Width; x++)
+                for (int y = 0; y < forma.original.Height; y++)
+                    if (Nivo(forma, x, y) == 255) tacke++;
+            return tacke;
         }
 
         static int RedoviSaMastilom(SlikaForm forma)

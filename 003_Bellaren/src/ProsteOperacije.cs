@@ -162,16 +162,17 @@ namespace Bellaren
                 {
                     if (original.ImageType == imgType.binary || original.ImageType == imgType.grayScale)
                     {
-                        // A pixel is blanked only when both coordinates lie strictly inside the
-                        // rectangle's bounds; every other pixel is copied unchanged.
-                        if ((i > ax) && (i < ax + sirina) && (j > ay)   && (j < ay + visina))
+                        // A pixel is blanked when it lies in columns ax..ax+sirina-1 and rows
+                        // ay..ay+visina-1, the pixels crop keeps; every other pixel is copied
+                        // unchanged.
+                        if ((i >= ax) && (i < ax + sirina) && (j >= ay)   && (j < ay + visina))
                             input.setPixelAt(k, l, 1);
                         else
                             input.setPixelAt(k, l, original.getPixelAt(i, j));
                     }
                     else
                     {
-                        if ((i > ax) && (i < ax + sirina) && (j > ay) && (j < ay + visina))
+                        if ((i >= ax) && (i < ax + sirina) && (j >= ay) && (j < ay + visina))
                             input.setPixelRGBAt(k, l, Color.White);
                         else
                             input.setPixelRGBAt(k,l, original.getPixelRGBAt(i, j));

@@ -48,7 +48,8 @@ namespace SeminarskiSlika
             if(flag < 0 && original != null)
             {
                 // The selection rectangle is drawn through this Graphics, so it must be renewed
-                // whenever the picture box is resized.
+                // whenever the picture box is resized; the old one is released.
+                if (picBoxG != null) picBoxG.Dispose();
                 picBoxG = pictureBox1.CreateGraphics();
             }
 
@@ -60,8 +61,11 @@ namespace SeminarskiSlika
             if (pictureBox1.Height < this.ClientSize.Height) coords.Y = (this.ClientSize.Height - pictureBox1.Height) / 2;
 
             pictureBox1.Location = coords;
-            // A copy of the bitmap is shown, so drawing on the box never touches original.bmp.
+            // A copy of the bitmap is shown, so drawing on the box never touches original.bmp; the
+            // copy it replaces is released.
+            Image staraSlika = pictureBox1.Image;
             pictureBox1.Image = new Bitmap(original.bmp);
+            if (staraSlika != null) staraSlika.Dispose();
             pictureBox1.Refresh();
         }
         public Slika undoSlika = null;
@@ -81,8 +85,10 @@ namespace SeminarskiSlika
         private void myDrawRectangle()
         {
             // Repainting a fresh copy first wipes the previous dashed rectangle before the new one
-            // is drawn.
+            // is drawn; the copy it replaces is released.
+            Image staraSlika = pictureBox1.Image;
             pictureBox1.Image = new Bitmap(original.bmp);
+            if (staraSlika != null) staraSlika.Dispose();
             pictureBox1.Refresh();
             // The corners are normalised so a drag in any direction works, then clamped to the
             // box. For example, start (50,80) and end (10,200) on a 100x150 box give pStart
@@ -96,6 +102,7 @@ namespace SeminarskiSlika
             p.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
 
             picBoxG.DrawRectangle(p, pStart.X, pStart.Y, pEnd.X - pStart.X, pEnd.Y - pStart.Y);
+            p.Dispose();
         }
         private void pictureBox1_MouseUp(object sender, MouseEventArgs e)
         {
@@ -202,7 +209,7 @@ namespace SeminarskiSlika
                 ImageFormat fmt = ImageFormat.Jpeg;
                 if (path.EndsWith("gif")) fmt = ImageFormat.Gif;
                 else if (path.EndsWith("bmp")) fmt = ImageFormat.Bmp;
-                else if (path.EndsWith("tiff")) fmt = ImageFormat.Tiff;
+                else if (path.EndsWith("tif") || path.EndsWith("tiff")) fmt = ImageFormat.Tiff;
                 else if (path.EndsWith("png")) fmt = ImageFormat.Png;
                 original.bmp.Save(path, fmt);
             }

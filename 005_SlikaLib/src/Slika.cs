@@ -83,8 +83,13 @@ namespace SlikaLib
         public void destroyGrayBuffer()
         {
             // Values outside 0..1 are stretched linearly so minValue maps to 0 and maxValue to
-            // 255; e.g. min -2, max 6, value 2 gives 127. If max equals min the division yields
-            // NaN.
+            // 255; e.g. min -2, max 6, value 2 gives 127. A constant buffer has no range of its
+            // own, so it is stretched against 0..1: above 1 it turns white, below 0 black.
+            if (this.maxValue == this.minValue)
+            {
+                this.minValue = Math.Min(this.minValue, 0);
+                this.maxValue = Math.Max(this.maxValue, 1);
+            }
             if ((this.maxValue > 1) || (this.minValue < 0))
                 for (int x = 0; x < this.Width; x++)
                     for (int y = 0; y < this.Height; y++)

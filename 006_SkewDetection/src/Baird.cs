@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using SlikaLib;
 
@@ -30,9 +32,8 @@ namespace SkewDetection
 
         public Baird(Slika sOriginal)
         {
-            // Pixel values compared by exact equality: 0 is ink, 1 is background, and 2 tags
-            // pixels of the component being processed, so the source must hold exactly these
-            // values.
+            // Pixel values compared by exact equality: 0 is ink, 1 is background, and 2 and up
+            // tag the pixels of one component each, so the source must hold exactly 0 and 1.
             objekat = 0;
             pozadina = 1;
             MARK = 2;
@@ -98,55 +99,71 @@ namespace SkewDetection
 
                         //unmark the connected component
                         unmark(ulc, ulr, lrc, lrr);
+
+                        //the next component gets its own mark, so pixels left marked outside
+                        //this box are not counted in the next one's box
+                        MARK++;
                     }
                 }
         }
 
         /// <summary>
-        /// Recursive flood fill with one call per pixel, so stack depth grows with component size
-        /// and a very large blob can overflow the stack.
+        /// Flood fill through a stack of pixels still to visit, so a very large blob needs no
+        /// deeper call stack than a small one.
         /// </summary>
         private void mark(int col, int row)
         {
-            //mark (i.e. change pixel value) with 'MARK'
-            dataOriginal[col, row] = MARK;
+            Stack<Point> stek = new Stack<Point>();
+            stek.Push(new Point(col, row));
+            while (stek.Count > 0)
+            {
+                Point p = stek.Pop();
+                col = p.X;
+                row = p.Y;
+                //a pixel can be pushed by more than one neighbour before it is reached
+                if (dataOriginal[col, row] == MARK) continue;
 
-            //left diagonal
-            if ((row - 1 >= 0) && (col - 1 >= 0) && (dataOriginal[col - 1, row - 1] == objekat))
-                mark(col - 1, row - 1);
+                //mark (i.e. change pixel value) with 'MARK'
+                dataOriginal[col, row] = MARK;
 
-            //up
-            if ((row - 1 >= 0) && (dataOriginal[col, row - 1] == objekat))
-                mark(col, row - 1);
+                //left diagonal
+                if ((row - 1 >= 0) && (col - 1 >= 0) && (dataOriginal[col - 1, row - 1] == objekat))
+                    stek.Push(new Point(col - 1, row - 1));
 
-            //right diagonal
-            if ((row - 1 >= 0) && (col + 1 < nc) && (dataOriginal[col + 1, row - 1] == objekat))
-                mark(col + 1, row - 1);
+                //up
+                if ((row - 1 >= 0) && (dataOriginal[col, row - 1] == objekat))
+                    stek.Push(new Point(col, row - 1));
 
-            //left
-            if ((col - 1 >= 0) && (dataOriginal[col - 1, row] == objekat))
-                mark(col - 1, row);
+                //right diagonal
+                if ((row - 1 >= 0) && (col + 1 < nc) && (dataOriginal[col + 1, row - 1] == objekat))
+                    stek.Push(new Point(col + 1, row - 1));
 
-            //right
-            if ((col + 1 < nc) && (dataOriginal[col + 1, row] == objekat))
-                mark(col + 1, row);
+                //left
+                if ((col - 1 >= 0) && (dataOriginal[col - 1, row] == objekat))
+                    stek.Push(new Point(col - 1, row));
 
-            //left down diagonal
-            if ((row + 1 < nr) && (col - 1 >= 0) && (dataOriginal[col - 1, row + 1] == objekat))
-                mark(col - 1, row + 1);
+                //right
+                if ((col + 1 < nc) && (dataOriginal[col + 1, row] == objekat))
+                    stek.Push(new Point(col + 1, row));
 
-            //down
-            if ((row + 1 < nr) && (dataOriginal[col, row + 1] == objekat))
-                mark(col, row + 1);
+                //left down diagonal
+                if ((row + 1 < nr) && (col - 1 >= 0) && (dataOriginal[col - 1, row + 1] == objekat))
+                    stek.Push(new Point(col - 1, row + 1));
 
-            //right down diagonal
-            if ((row + 1 < nr) && (col + 1 < nc) && (dataOriginal[col + 1, row + 1] == objekat))
-                mark(col + 1, row + 1);
+                //down
+                if ((row + 1 < nr) && (dataOriginal[col, row + 1] == objekat))
+                    stek.Push(new Point(col, row + 1));
+
+                //right down diagonal
+                if ((row + 1 < nr) && (col + 1 < nc) && (dataOriginal[col + 1, row + 1] == objekat))
+                    stek.Push(new Point(col + 1, row + 1));
+            }
         }
 
         /// <summary>
         /// Only pixels inside the bounding box are reset; any marked pixels outside the clipped
-        /// window stay at MARK, are never reprocessed, and are not counted as ink again.
+        /// window keep their component's mark, are never reprocessed, and are not counted as ink
+        /// again.
         /// </summary>
         private void unmark(int nis, int js, int ie, int je)
         {
@@ -209,8 +226,8 @@ namespace SkewDetection
                 //go through all rows of the block
                 for (j = g; j <= h; ++j)
                 {
-                    // Marked pixels from an earlier component are already reset to background by
-                    // unmark, so only the current component matches here.
+                    // Pixels left marked by an earlier component hold an older mark, so only the
+                    // current component matches here.
                     if (dataOriginal[i, j] == MARK)
                     {
                         //nis vaska if it is not smaller than i

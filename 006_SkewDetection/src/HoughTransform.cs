@@ -136,11 +136,11 @@ namespace SkewDetection
             Hough h = new Hough(original);
             
             // Cells are scaled by the peak count into 0..1; with no foreground pixels TMVal is 0
-            // and the division gives NaN.
+            // and every cell stays 0.
             Slika houghSpace = new Slika(h.Omega, 2 * h.RMax + 1, original.ImageType);
             for (int i = 0; i < h.Omega; i++)
                 for (int j = 0; j < 2 * h.RMax + 1; j++)
-                    houghSpace.setPixelAt(i, j, h.Data[i, j] / h.TMVal);
+                    houghSpace.setPixelAt(i, j, h.TMVal > 0 ? h.Data[i, j] / h.TMVal : 0);
 
             return houghSpace;
         }
@@ -201,6 +201,9 @@ namespace SkewDetection
             
             //create a slika from the bitmap
             original = Slika.Bitmap2Slika(nb);
+            g.Dispose();
+            nb.Dispose();
+            bmp.Dispose();
 
             //convert to binary
             original.convertToBinary((float)0.5);
