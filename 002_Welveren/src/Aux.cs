@@ -27,10 +27,14 @@ namespace Welveren
 		}
 		
 		/// <summary>
-		/// Rescales in place so minValue maps to 0 and maxValue to 1; equal bounds divide by zero
-		/// and give NaN or infinity.
+		/// Rescales in place so minValue maps to 0 and maxValue to 1; equal bounds give no range
+		/// of their own, so they are widened to take in 0..1.
 		/// </summary>
 		public static float[,] mat2Gray(float[,] value, int sirina, int visina, float minValue, float maxValue) {
+			if (maxValue == minValue) {
+				minValue = Math.Min(minValue, 0);
+				maxValue = Math.Max(maxValue, 1);
+			}
 			for (int x = 0; x < sirina; x++)
 				for (int y = 0; y < visina; y++)
 					value[x, y] = (value[x, y] - minValue) / (maxValue - minValue);
