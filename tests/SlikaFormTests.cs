@@ -73,12 +73,18 @@ namespace SeminarskiSlika.Tests
                 // Every pixel has its own colour, so each can be traced.
                 SlikaForm forma = Otvori(glavna, 20, 15, (x, y) => Color.FromArgb(x * 10, y * 10, 100));
                 Slika staro = forma.original;
+                // Before anything is selected, crop leaves the image as it is.
+                Klik(forma, "tsiCrop");
+                Assert.Same(staro, forma.original);
                 Oznaci(forma, new Point(3, 2), new Point(10, 8));
 
                 Klik(forma, "tsiCrop");
                 Assert.Equal(new Size(7, 6), forma.original.bmp.Size);
                 Assert.Equal(staro.getPixelRGBAt(3, 2), forma.original.getPixelRGBAt(0, 0));
                 Assert.Equal(staro.getPixelRGBAt(9, 7), forma.original.getPixelRGBAt(6, 5));
+                // The same selection no longer fits the cropped image, so a second crop keeps it.
+                Klik(forma, "tsiCrop");
+                Assert.Equal(new Size(7, 6), forma.original.bmp.Size);
 
                 Klik(forma, "toolStripButton1");
                 Klik(forma, "tsiDelete");

@@ -126,6 +126,9 @@ namespace SeminarskiSlika
         /// </summary>
         private void tsiCrop_Click(object sender, EventArgs e)
         {
+            // With no selection, or a plain click, there is nothing to crop and no image to make;
+            // a selection left from a larger image, e.g. before an earlier crop, no longer fits.
+            if (pEnd.X <= pStart.X || pEnd.Y <= pStart.Y || pEnd.X > original.Width || pEnd.Y > original.Height) return;
             // The copy is taken before the operation because some operations change the Slika in
             // place. There is only one undo step, and each operation overwrites it.
             undoSlika = original.getImgCopy();
