@@ -9,7 +9,7 @@ namespace Bellaren
         public static Slika flip(Slika original, bool horizontalno)
         {
             // The result is a new image of the same size and type; the original is only read.
-            Slika input = new Slika(original.Width, original.Height, original.ImageType);
+            Slika rezultat = new Slika(original.Width, original.Height, original.ImageType);
 
             for (int i = 0; i < original.Width; i++)
             {
@@ -21,27 +21,27 @@ namespace Bellaren
                         // The horizontal flag reverses the rows (upside down); without it the
                         // columns are reversed (left to right).
                         if (horizontalno)
-                            input.setPixelAt(i, original.Height - j - 1, color);
+                            rezultat.setPixelAt(i, original.Height - j - 1, color);
                         else
-                            input.setPixelAt(original.Width - i - 1, j, color);
+                            rezultat.setPixelAt(original.Width - i - 1, j, color);
                     }
                     else
                     {
                         Color color;
                         color = original.getPixelRGBAt(i, j);
                         if (horizontalno)
-                            input.setPixelRGBAt(i, original.Height - j - 1, color);
+                            rezultat.setPixelRGBAt(i, original.Height - j - 1, color);
                         else
-                            input.setPixelRGBAt(original.Width - i - 1, j, color);
+                            rezultat.setPixelRGBAt(original.Width - i - 1, j, color);
                     }
                 }
             }
-            return input;
+            return rezultat;
         }
 
         public static Slika negativ(Slika original)
         {
-            Slika input = new Slika(original.Width, original.Height, original.ImageType);
+            Slika rezultat = new Slika(original.Width, original.Height, original.ImageType);
 
             for (int i = 0; i < original.Width; i++)
             {
@@ -53,7 +53,7 @@ namespace Bellaren
                         color = original.getPixelAt(i, j);
                         // Grey and monochrome values run from 0 to 1, so the negative is 1 minus
                         // the value.
-                        input.setPixelAt(i, j, 1 - color);
+                        rezultat.setPixelAt(i, j, 1 - color);
                     }
                     else
                     {
@@ -61,18 +61,18 @@ namespace Bellaren
                         color = original.getPixelRGBAt(i, j);
                         // Only the colour channels are inverted; the new colour is built without
                         // the source alpha.
-                        input.setPixelRGBAt(i, j, Color.FromArgb(255 - color.R, 255 - color.G, 255 - color.B));
+                        rezultat.setPixelRGBAt(i, j, Color.FromArgb(255 - color.R, 255 - color.G, 255 - color.B));
                     }
                 }
             }
-            return input;
+            return rezultat;
         }
 
         // desno/lijevo
         public static Slika rotate90(Slika original, bool uSmjeruKazaljke)
         {
             // A quarter turn swaps the dimensions, so the result is Height wide and Width tall.
-            Slika input = new Slika(original.Height, original.Width, original.ImageType );
+            Slika rezultat = new Slika(original.Height, original.Width, original.ImageType );
 
             if (uSmjeruKazaljke)
             {
@@ -86,13 +86,13 @@ namespace Bellaren
                             // Clockwise, source column i becomes target row i and source row j
                             // lands in column Width-1-j, so the top-left pixel moves to the
                             // top-right corner.
-                            input.setPixelAt(input.Width - 1 - j, i, color);
+                            rezultat.setPixelAt(rezultat.Width - 1 - j, i, color);
                         }
                         else
                         {
                             Color color;
                             color = original.getPixelRGBAt(i, j);
-                            input.setPixelRGBAt(input.Width - 1 - j, i, color);
+                            rezultat.setPixelRGBAt(rezultat.Width - 1 - j, i, color);
                         }
                     }
                 }
@@ -109,25 +109,25 @@ namespace Bellaren
                             // Counter-clockwise, source row j becomes target column j and column i
                             // lands in row Height-1-i, so the top-left pixel moves to the
                             // bottom-left corner.
-                            input.setPixelAt(j, input.Height - 1 - i, color);
+                            rezultat.setPixelAt(j, rezultat.Height - 1 - i, color);
                         }
                         else
                         {
                             Color color;
                             color = original.getPixelRGBAt(i, j);
-                            input.setPixelRGBAt(j, input.Height - 1 - i, color);
+                            rezultat.setPixelRGBAt(j, rezultat.Height - 1 - i, color);
                         }
                     }
                 }
             }
 
-            return input;
+            return rezultat;
         }
 
         //Crop
         public static Slika crop(Slika original, int ax, int ay, int sirina, int visina)
         {
-            Slika input = new Slika(sirina, visina, original.ImageType);
+            Slika rezultat = new Slika(sirina, visina, original.ImageType);
 
             // Source index i and target index k advance together, so source pixel (ax, ay) lands
             // at (0, 0) of the result.
@@ -139,26 +139,26 @@ namespace Bellaren
                     // single-value grey access.
                     if (original.ImageType == imgType.rgb)
                     {
-                        input.setPixelRGBAt(k, l, original.getPixelRGBAt(i, j));
+                        rezultat.setPixelRGBAt(k, l, original.getPixelRGBAt(i, j));
                     }
                     else
                     {
-                        input.setPixelAt(k, l, original.getPixelAt(i, j));
+                        rezultat.setPixelAt(k, l, original.getPixelAt(i, j));
                     }
                 }
             }
-            return input;
+            return rezultat;
         }
 
 
         //Delete
         public static Slika delete(Slika original, int ax, int ay, int sirina, int visina)
         {
-            Slika input = new Slika(original.Width, original.Height, original.ImageType);
+            Slika rezultat = new Slika(original.Width, original.Height, original.ImageType);
             
-            for (int i = 0, k=0; i < original.Width; i++, k++)
+            for (int i = 0; i < original.Width; i++)
             {
-                for (int j = 0, l=0; j < original.Height; j++, l++)
+                for (int j = 0; j < original.Height; j++)
                 {
                     if (original.ImageType == imgType.binary || original.ImageType == imgType.grayScale)
                     {
@@ -166,26 +166,26 @@ namespace Bellaren
                         // ay..ay+visina-1, the pixels crop keeps; every other pixel is copied
                         // unchanged.
                         if ((i >= ax) && (i < ax + sirina) && (j >= ay)   && (j < ay + visina))
-                            input.setPixelAt(k, l, 1);
+                            rezultat.setPixelAt(i, j, 1);
                         else
-                            input.setPixelAt(k, l, original.getPixelAt(i, j));
+                            rezultat.setPixelAt(i, j, original.getPixelAt(i, j));
                     }
                     else
                     {
                         if ((i >= ax) && (i < ax + sirina) && (j >= ay) && (j < ay + visina))
-                            input.setPixelRGBAt(k, l, Color.White);
+                            rezultat.setPixelRGBAt(i, j, Color.White);
                         else
-                            input.setPixelRGBAt(k,l, original.getPixelRGBAt(i, j));
+                            rezultat.setPixelRGBAt(i, j, original.getPixelRGBAt(i, j));
                     }
                 }
             }
-            return input;
+            return rezultat;
         }
 
         //Histogrammable tranformation
         public static Slika histTransform(Slika original, int plow, int phigh, double gamma)
         {
-            Slika input = new Slika(original.Width, original.Height, original.ImageType);
+            Slika rezultat = new Slika(original.Width, original.Height, original.ImageType);
             // The limits are taken on the 0..255 scale and divided by 255 to match the 0..1 grey
             // values read from the image.
             float p1 = (float)plow/255;
@@ -202,9 +202,9 @@ namespace Bellaren
                         color = 1;
                     else
                         color = (float)Math.Pow(Convert.ToDouble((color - p1) / (p2 - p1)), gamma);
-                    input.setPixelAt(x, y, color);
+                    rezultat.setPixelAt(x, y, color);
                 }
-            return input;
+            return rezultat;
         }
     }
 }
