@@ -23,13 +23,13 @@ namespace SlikaLib
         }
         public Slika(string path)
         {
-            Bitmap retValubmp = new Bitmap(path);
-            bmp=new Bitmap(retValubmp);
+            Bitmap ucitana = new Bitmap(path);
+            bmp=new Bitmap(ucitana);
 
             // The type is read from the loaded file before it is disposed; the copy in bmp is
             // always 32bpp ARGB, so its own flags would not show grey.
-            imageType = solveImgType(retValubmp);
-            retValubmp.Dispose();
+            imageType = solveImgType(ucitana);
+            ucitana.Dispose();
         }
 
         public Slika(Bitmap bmp)
@@ -192,9 +192,9 @@ namespace SlikaLib
         {
             return new Slika(filePath);
         }
-        public static Slika Bitmap2Slika(Bitmap returnBitmap)
+        public static Slika Bitmap2Slika(Bitmap bitmap)
         {
-            return new Slika(returnBitmap);
+            return new Slika(bitmap);
         }
         public static Bitmap Slika2Bitmap(Slika original)
         {
