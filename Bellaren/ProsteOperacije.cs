@@ -201,7 +201,7 @@ namespace Bellaren
                     else if (color >= p2)
                         color = 1;
                     else
-                        color = (float)Math.Pow(Convert.ToDouble((color - p1) / (p2 - p1)), gamma);
+                        color = (float)Math.Pow((color - p1) / (p2 - p1), gamma);
                     rezultat.setPixelAt(x, y, color);
                 }
             return rezultat;

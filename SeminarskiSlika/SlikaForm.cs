@@ -261,10 +261,8 @@ namespace SeminarskiSlika
                 // and undo untouched.
                 if (op.Flag)
                 {
-                    int pHigh = op.PHigh, pLow = op.PLow;
-                    double gamma = op.Gamma;
                     undoSlika = original;
-                    original = ProsteOperacije.histTransform(original, pLow, pHigh, gamma);
+                    original = ProsteOperacije.histTransform(original, op.PLow, op.PHigh, op.Gamma);
                     drawImage(0);
                 }
             }

@@ -97,7 +97,7 @@ namespace SkewDetection
                         for (t = 0; t < omega; t++)
                         {
                             //compute radius
-                            r = (int)((j - Xc) * Math.Cos((double)t * DEG2RAD) + (i - Yc) * Math.Sin((double)t * DEG2RAD));
+                            r = (int)((j - Xc) * Math.Cos(t * DEG2RAD) + (i - Yc) * Math.Sin(t * DEG2RAD));
 
                             //add that point into the rho table
                             data[t, rmax + r]++;
@@ -194,7 +194,7 @@ namespace SkewDetection
             g.RotateTransform(angle);
 
             //move back to the original position
-            g.TranslateTransform(-(float)original.Width / 2.0f, -(float)original.Height / 2.0f);
+            g.TranslateTransform(-original.Width / 2.0f, -original.Height / 2.0f);
 
             //write the original bitmap into new one
             g.DrawImage(bmp, new System.Drawing.Point(0, 0));
@@ -206,7 +206,7 @@ namespace SkewDetection
             bmp.Dispose();
 
             //convert to binary
-            original.convertToBinary((float)0.5);
+            original.convertToBinary(0.5f);
 
             //return the rotated image
             return original;
