@@ -230,13 +230,13 @@ namespace SkewDetection
                     // current component matches here.
                     if (dataOriginal[i, j] == MARK)
                     {
-                        //nis vaska if it is not smaller than i
+                        //nis takes i if it is not smaller than i
                         if (i < nis) nis = i;
-                        //ie vaska if it is not bigger than i
+                        //ie takes i if it is not bigger than i
                         if (i > ie) ie = i;
-                        //njs vaska if it is not smaller than j
+                        //njs takes j if it is not smaller than j
                         if (j < njs) njs = j;
-                        //je vaska if it is not bigger than j
+                        //je takes j if it is not bigger than j
                         if (j > je) je = j;
                     }
                 }

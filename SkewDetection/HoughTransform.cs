@@ -152,7 +152,7 @@ namespace SkewDetection
             return b.BairdImage;
         }
 
-        //rotira ideksirane side nazad
+        //rotira iskošenu sliku nazad
         public static Slika rotateSkewedImage(Slika sOriginal)
         {
             //get copy of ideal image 
@@ -170,7 +170,7 @@ namespace SkewDetection
             return rotateImage(sOriginal, angle);
         }
 
-        //skida sliku da bi dobila pravi ugao stranice
+        //okreće sliku da bi dobila pravi ugao stranice
         public static Slika rotateImage(Slika original, float angle)
         {
 
